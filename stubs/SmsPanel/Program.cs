@@ -84,16 +84,16 @@ namespace SmsPanel {
             this.data = data;
         }
 
-        string[] A(string name) {
+        string[] Args(string name) {
             return args.TryGetValue(name, out var value) ? value : new string[0];
         }
 
-        string S(string name) {
-            return A(name).FirstOrDefault() ?? "";
+        string Arg(string name) {
+            return Args(name).FirstOrDefault() ?? "";
         }
 
-        int I(string name) {
-            return int.TryParse(S(name), out var value) ? value : 0;
+        int IntArg(string name) {
+            return int.TryParse(Arg(name), out var value) ? value : 0;
         }
 
         static string Of(XElement e, string name) {
@@ -128,23 +128,23 @@ namespace SmsPanel {
                 case "get_number":
                     return Program.Array("tns:array_number", User().Elements("line").Select(l => Item("array_number", l, "number", "order", "kind")));
                 case "send_sms":
-                    return Program.Array("xsd:string", Send(User(), A("sender_number"), A("receiver_number"), A("note"), A("date")));
+                    return Program.Array("xsd:string", Send(User(), Args("sender_number"), Args("receiver_number"), Args("note"), Args("date")));
                 case "sms_deliver":
-                    return Program.Array("xsd:long", A("smsid_arr").Select(id => data.Elements("sms").FirstOrDefault(m => Of(m, "id") == id)).Select(m => (object)(
+                    return Program.Array("xsd:long", Args("smsid_arr").Select(id => data.Elements("sms").FirstOrDefault(m => Of(m, "id") == id)).Select(m => (object)(
                         m == null ? -1L : Blacklisted(Of(m, "receiver_number")) ? 2L : (long)m.Attribute("date") > Now() ? 0L : 1L)));
                 case "is_number_in_blacklist":
-                    return Program.Array("tns:array_number_state", A("number").Select(n => Program.Struct("item", "array_number_state", "number", n, "state", Blacklisted(n) ? "1" : "0")));
+                    return Program.Array("tns:array_number_state", Args("number").Select(n => Program.Struct("item", "array_number_state", "number", n, "state", Blacklisted(n) ? "1" : "0")));
                 case "add_user":
                     if (Of(User("admin_"), "admin") != "1") throw new Exception("only an admin may add users");
-                    if (data.Elements("user").Any(e => Of(e, "username") == S("username"))) throw new Exception("username " + S("username") + " is taken");
+                    if (data.Elements("user").Any(e => Of(e, "username") == Arg("username"))) throw new Exception("username " + Arg("username") + " is taken");
                     var userId = Next("user");
-                    data.Add(new XElement("user", new XAttribute("id", userId), new[] { "username", "password", "fullname", "email", "mobile" }.Select(n => new XAttribute(n, S(n))),
+                    data.Add(new XElement("user", new XAttribute("id", userId), new[] { "username", "password", "fullname", "email", "mobile" }.Select(n => new XAttribute(n, Arg(n))),
                         new XAttribute("credit", 0), new XAttribute("date", Now()), new XAttribute("date_expire", ""), new XAttribute("admin", 0)));
                     return Return(userId.ToString());
                 case "user_add_cat":
                     var owner = User();
                     var catIds = new List<object>();
-                    foreach (var title in A("title")) {
+                    foreach (var title in Args("title")) {
                         catIds.Add((long)Next("cat"));
                         owner.Add(new XElement("cat", new XAttribute("id", catIds.Last()), new XAttribute("title", title), new XAttribute("date", Now())));
                     }
@@ -154,53 +154,53 @@ namespace SmsPanel {
                         "id", Of(c, "id"), "title", Of(c, "title"), "date", Of(c, "date"), "number", c.Elements("contact").Count())));
                 case "sms_add_number":
                     var cat = Category(User());
-                    if (S("number") == "") throw new Exception("empty number");
+                    if (Arg("number") == "") throw new Exception("empty number");
                     var contactId = Next("contact");
                     cat.Add(new XElement("contact", new XAttribute("id", contactId), new XAttribute("date", Now()),
-                        new[] { "fullname", "number", "gender", "fullname_en", "gender_en" }.Select(n => new XAttribute(n, S(n)))));
+                        new[] { "fullname", "number", "gender", "fullname_en", "gender_en" }.Select(n => new XAttribute(n, Arg(n)))));
                     return Return(contactId.ToString());
                 case "sms_get_number_in_cat":
                     return Program.Array("tns:array_number_in_cat", Page(Category(User()).Elements("contact"))
                         .Select(c => Item("array_number_in_cat", c, "id", "fullname", "number", "date", "gender", "fullname_en")));
                 case "sms_receive":
                     var reader = User();
-                    var read = I("read");
-                    return Program.Array("tns:array_receive", Page(Inbox(reader).Where(m => (S("number") == "" || Of(m, "receiver_number") == S("number"))
-                            && (I("catid") == 0 || CategoryOf(reader, m) == I("catid")) && (read != 0 && read != 1 || (int)m.Attribute("read") == read)))
+                    var read = IntArg("read");
+                    return Program.Array("tns:array_receive", Page(Inbox(reader).Where(m => (Arg("number") == "" || Of(m, "receiver_number") == Arg("number"))
+                            && (IntArg("catid") == 0 || CategoryOf(reader, m) == IntArg("catid")) && (read != 0 && read != 1 || (int)m.Attribute("read") == read)))
                         .Select(m => Program.Struct("item", "array_receive", "id", Of(m, "id"), "sender_number", Of(m, "sender_number"), "receiver_number", Of(m, "receiver_number"),
                             "date", Of(m, "date"), "catid", CategoryOf(reader, m).ToString(), "note", Of(m, "note"), "read", (int)m.Attribute("read"))));
                 case "sms_receive_change_read":
-                    var changed = Inbox(User()).Where(m => A("id").Contains(Of(m, "id")) && (int)m.Attribute("read") != I("read")).ToList();
-                    changed.ForEach(m => m.SetAttributeValue("read", I("read")));
+                    var changed = Inbox(User()).Where(m => Args("id").Contains(Of(m, "id")) && (int)m.Attribute("read") != IntArg("read")).ToList();
+                    changed.ForEach(m => m.SetAttributeValue("read", IntArg("read")));
                     return Return(changed.Count.ToString());
                 case "sms_count_bank_gender":
-                    return Program.Array("tns:array_tree", data.Elements("node").Where(n => (int)n.Attribute("parent") == I("parentid"))
+                    return Program.Array("tns:array_tree", data.Elements("node").Where(n => (int)n.Attribute("parent") == IntArg("parentid"))
                         .Select(n => Program.Struct("item", "array_tree", "id", Id(n), "name", Of(n, "name"))));
                 case "sms_count_bulk_gender":
                     return Return(Bank().Count().ToString());
                 case "sms_send_bulk_gender":
                     var sender = User();
-                    var receivers = Bank().Skip(I("record_start")).Take(I("receiver_count")).Select(r => Of(r, "number")).ToArray();
-                    return Return(Send(sender, new[] { S("sender_number") }, receivers, new[] { S("note") }, new[] { S("date") }).Count.ToString());
+                    var receivers = Bank().Skip(IntArg("record_start")).Take(IntArg("receiver_count")).Select(r => Of(r, "number")).ToArray();
+                    return Return(Send(sender, new[] { Arg("sender_number") }, receivers, new[] { Arg("note") }, new[] { Arg("date") }).Count.ToString());
                 case "convert_unixtime_to_jalali":
-                    var time = DateTimeOffset.FromUnixTimeSeconds(I("date")).UtcDateTime.AddMinutes(210);
+                    var time = DateTimeOffset.FromUnixTimeSeconds(IntArg("date")).UtcDateTime.AddMinutes(210);
                     var persian = new PersianCalendar();
                     return Return(string.Format("{0:0000}/{1:00}/{2:00} ", persian.GetYear(time), persian.GetMonth(time), persian.GetDayOfMonth(time))
                         + time.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
                 case "number_query":
-                    var number = S("number").StartsWith("+98") ? "0" + S("number").Substring(3) : S("number").StartsWith("98") ? "0" + S("number").Substring(2) : S("number");
-                    int.TryParse(number.Length >= 4 && number[0] == '0' ? number.Substring(1, 3) : "", out var p);
-                    return Return(p >= 910 && p <= 919 || p >= 990 && p <= 994 ? "MCI"
-                        : p >= 901 && p <= 905 || p == 930 || p == 933 || p >= 935 && p <= 939 || p == 941 ? "Irancell"
-                        : p >= 920 && p <= 922 ? "RighTel" : "unknown");
+                    var number = Arg("number").StartsWith("+98") ? "0" + Arg("number").Substring(3) : Arg("number").StartsWith("98") ? "0" + Arg("number").Substring(2) : Arg("number");
+                    int.TryParse(number.Length >= 4 && number[0] == '0' ? number.Substring(1, 3) : "", out var prefix);
+                    return Return(prefix >= 910 && prefix <= 919 || prefix >= 990 && prefix <= 994 ? "MCI"
+                        : prefix >= 901 && prefix <= 905 || prefix == 930 || prefix == 933 || prefix >= 935 && prefix <= 939 || prefix == 941 ? "Irancell"
+                        : prefix >= 920 && prefix <= 922 ? "RighTel" : "unknown");
                 default:
                     throw new Exception("unknown operation " + operation);
             }
         }
 
         XElement User(string prefix = "") {
-            var user = data.Elements("user").FirstOrDefault(u => Of(u, "username") == S(prefix + "username"));
-            if (user == null || Of(user, "password") != S(prefix + "password")) throw new Exception("invalid username or password");
+            var user = data.Elements("user").FirstOrDefault(u => Of(u, "username") == Arg(prefix + "username"));
+            if (user == null || Of(user, "password") != Arg(prefix + "password")) throw new Exception("invalid username or password");
             return user;
         }
 
@@ -213,7 +213,7 @@ namespace SmsPanel {
         }
 
         XElement Category(XElement user) {
-            return user.Elements("cat").FirstOrDefault(c => Id(c) == I("catid")) ?? throw new Exception("no category " + I("catid") + " of this user");
+            return user.Elements("cat").FirstOrDefault(c => Id(c) == IntArg("catid")) ?? throw new Exception("no category " + IntArg("catid") + " of this user");
         }
 
         int CategoryOf(XElement user, XElement message) {
@@ -226,19 +226,19 @@ namespace SmsPanel {
         }
 
         IEnumerable<XElement> Page(IEnumerable<XElement> items) {
-            var page = (S("order") == "desc" ? items.OrderByDescending(Id) : items.OrderBy(Id)).Skip(I("start"));
-            return I("perpage") > 0 ? page.Take(I("perpage")) : page;
+            var page = (Arg("order") == "desc" ? items.OrderByDescending(Id) : items.OrderBy(Id)).Skip(IntArg("start"));
+            return IntArg("perpage") > 0 ? page.Take(IntArg("perpage")) : page;
         }
 
         // The number bank's records under the nodes of bankid (and their sub-nodes) that match the filters.
         IEnumerable<XElement> Bank() {
-            var nodes = S("bankid").Split(',').Select(id => id.Trim()).ToList();
+            var nodes = Arg("bankid").Split(',').Select(id => id.Trim()).ToList();
             return data.Elements("record").Where(r => Under(Of(r, "node"), nodes)
-                && (I("gender") == 0 || (int)r.Attribute("gender") == I("gender"))
-                && (S("receiver_number_kind") == "" || Of(r, "kind") == S("receiver_number_kind"))
-                && (I("age_start") == 0 || (int)r.Attribute("age") >= I("age_start"))
-                && (I("age_end") == 0 || (int)r.Attribute("age") <= I("age_end"))
-                && (I("receiver_number_perfix") == 0 || Of(r, "number").StartsWith("0" + I("receiver_number_perfix"))));
+                && (IntArg("gender") == 0 || (int)r.Attribute("gender") == IntArg("gender"))
+                && (Arg("receiver_number_kind") == "" || Of(r, "kind") == Arg("receiver_number_kind"))
+                && (IntArg("age_start") == 0 || (int)r.Attribute("age") >= IntArg("age_start"))
+                && (IntArg("age_end") == 0 || (int)r.Attribute("age") <= IntArg("age_end"))
+                && (IntArg("receiver_number_perfix") == 0 || Of(r, "number").StartsWith("0" + IntArg("receiver_number_perfix"))));
         }
 
         bool Under(string node, List<string> nodes) {
